@@ -67,7 +67,7 @@ namespace WebSearchObjects
         [DescriptionAttribute("Chinese")]
         zh,
         [EnumMember]
-        [DescriptionAttribute("Russion")]
+        [DescriptionAttribute("Russian")]
         ru,
         [EnumMember]
         [DescriptionAttribute("Japanese")]
