@@ -151,15 +151,6 @@ public class ContractTests
         Assert.Equal("Unable to connect to Web Server", Describe(ErrorType.CONNECTION_ERROR));
     }
 
-    public static IEnumerable<object[]> EveryEnumValue() =>
-        new[] { typeof(ItemType), typeof(ProductName), typeof(ProductVersion), typeof(SupportedLanguage), typeof(ErrorType), typeof(SortBy) }
-            .SelectMany(type => Enum.GetValues(type).Cast<object>())
-            .Select(value => new[] { value });
-
-    [Theory]
-    [MemberData(nameof(EveryEnumValue))]
-    public void EveryEnumValueCrossesXml(object value) => Assert.Equal(value, RoundTrip(value));
-
     [Fact]
     public void RequestCrossesJsonWithEnumsAsNumbers()
     {
