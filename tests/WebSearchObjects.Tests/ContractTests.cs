@@ -10,7 +10,7 @@ public class ContractTests
 {
     static T RoundTrip<T>(T value)
     {
-        var serializer = new DataContractSerializer(value.GetType());
+        var serializer = new DataContractSerializer(typeof(T));
         using var stream = new MemoryStream();
         serializer.WriteObject(stream, value);
         stream.Position = 0;
